@@ -103,6 +103,9 @@ namespace BannerSorter
             if (this.banners.Advance(side) == false)
             {
                 outputResults();
+                // Under Mono, Exit finalizes every object in no set order; a form still open
+                // then lays out pictures whose images are already freed, and the exit code is lost.
+                Dispose();
             
                 Environment.Exit(0); 
             }
